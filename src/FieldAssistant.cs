@@ -1,0 +1,10 @@
+public class FieldAssistant {
+
+	public static FieldAssistant main = new FieldAssistant();
+	public Field field = new Field();
+}
+
+public class Field {
+
+	public int[,] blocks;
+}

@@ -1,0 +1,5 @@
+public class SessionAssistant {
+
+	public static SessionAssistant main = new SessionAssistant();
+	public int matchCount;
+}
